@@ -21,14 +21,9 @@ FuncInt32UInt32StringUInt64UInt32 callback = (param0, param1, param2, param3) =>
 };
 attach(callback);
 
-var result = Native.call_FuncInt32UInt32StringUInt64UInt32(
-    UInt32.Parse(args[0]), args[1], UInt64.Parse(args[2]), UInt32.Parse(args[3]));
+var call = Marshal.GetDelegateForFunctionPointer<FuncInt32UInt32StringUInt64UInt32>(
+    NativeLibrary.GetExport(stub, "call_FuncInt32UInt32StringUInt64UInt32"));
+var result = call(UInt32.Parse(args[0]), args[1], UInt64.Parse(args[2]), UInt32.Parse(args[3]));
 GC.KeepAlive(callback);
 Console.WriteLine($"native code got back: {result}");
 return 0;
-
-static class Native
-{
-    [DllImport("native_stub")]
-    public static extern Int32 call_FuncInt32UInt32StringUInt64UInt32(UInt32 param0, String param1, UInt64 param2, UInt32 param3);
-}
